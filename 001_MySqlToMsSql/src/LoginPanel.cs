@@ -172,6 +172,7 @@ namespace MySqlToMsSql
                     MemoryManagement.FlushMemory();
                     // ShowDialog blocks here until the conversion screen closes.
                     f2.ShowDialog();
+                    this.Show();
                 }
             }
             catch (MySqlException ex)
@@ -275,6 +276,7 @@ namespace MySqlToMsSql
                     connection.Close();
                     MemoryManagement.FlushMemory();
                     f2.ShowDialog();
+                    this.Show();
                 }
             }
             catch (MySqlException ex)

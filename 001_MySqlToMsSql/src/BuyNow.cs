@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace MySqlToMsSql
+{
+    public partial class BuyNow : Form
+    {
+        public BuyNow()
+        {
+            InitializeComponent();
+        }
+    }
+}
