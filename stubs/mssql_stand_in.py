@@ -102,7 +102,7 @@ def ntlm_challenge(challenge, domain):
     message = (b'NTLMSSP\0' + struct.pack('<IHHII', 2, len(name), len(name), 56, flags)
                + challenge + b'\0' * 8 + struct.pack('<HHI', len(info), len(info), 56 + len(name))
                + bytes([6, 1, 0, 0, 0, 0, 0, 15]) + name + info)
-    ntlm = bytes.fromhex('060a2b0601040182370202 0a'.replace(' ', ''))
+    ntlm = bytes.fromhex('060a2b06010401823702020a')  # OID 1.3.6.1.4.1.311.2.2.10
     token = der(0xA1, der(0x30, der(0xA0, bytes.fromhex('0a0101')) + der(0xA1, ntlm) + der(0xA2, der(0x04, message))))
     return struct.pack('<BH', 0xED, len(token)) + token
 
