@@ -2,8 +2,8 @@
 # bash run.sh test   builds the program and runs its tests
 # bash run.sh start  builds and starts the program
 # Both first start, on this machine only, what the login window logs in to, and stop it at the
-# end: MariaDB as the MySQL server (port 3306 says it is 5.7, port 3307 that it is 4.1, for the
-# old-server path), the MS SQL Server stand-in of stubs/ on port 1433, and an Xvfb display when
+# end: MariaDB as the MySQL server (port 3306 says it is 5.7, port 3308 that it is 10.11, port
+# 3307 that it is 4.1, for the old-server path), the MS SQL Server stand-in of stubs/ on port 1433, and an Xvfb display when
 # there is none. The Windows identity is the one in stubs/ntlm-users, through Debian's
 # gss-ntlmssp.
 set -e
@@ -37,6 +37,7 @@ mariadb_start() {
 printf "CREATE USER IF NOT EXISTS 'converter'@'%%' IDENTIFIED BY 'my''pass';\n" > "$state/users.sql"
 mariadb_start 3306 5.7.99-log
 mariadb_start 3307 4.1.22-log
+mariadb_start 3308 10.11.6-MariaDB
 python3 stubs/mssql_stand_in.py --login "sa:ms'pass" --windows "WORKGROUP\\converter:win'pass" &
 pids+=($!)
 if [ -z "$DISPLAY" ]; then
@@ -44,7 +45,7 @@ if [ -z "$DISPLAY" ]; then
   pids+=($!)
   export DISPLAY=:97
 fi
-for port in 3306 3307 1433; do wait_for_port $port; done
+for port in 3306 3307 3308 1433; do wait_for_port $port; done
 
 case "$1" in
   test) dotnet test tests/MySqlToMsSql.Tests.csproj "${@:2}" ;;

@@ -88,10 +88,12 @@ namespace MySqlToMsSql.Tests
             Fill("txtmspass", password);
         }
 
-        [Fact]
-        public void Connect_SqlServerAuthentication_OpensTheConversionScreen_AndHandsTheValuesOn()
+        [Theory]
+        [InlineData("3306")]
+        [InlineData("3308")]
+        public void Connect_SqlServerAuthentication_OpensTheConversionScreen_AndHandsTheValuesOn(string mysqlport)
         {
-            LogIn("3306", "my'pass");
+            LogIn(mysqlport, "my'pass");
             SqlServerLogIn("ms'pass");
             Assert.Equal(new[] { "Conversion_Rule" }, Click("btnnext", DialogResult.Cancel).Seen);
             Assert.True(login.Visible);
@@ -102,13 +104,15 @@ namespace MySqlToMsSql.Tests
             Assert.Equal("localhost", connection_check.mysqlServername);
             Assert.Equal("converter", connection_check.mysqlusername);
             Assert.Equal("my'pass", connection_check.mysqlpassword);
-            Assert.Equal("3306", connection_check.mysqlport);
+            Assert.Equal(mysqlport, connection_check.mysqlport);
         }
 
-        [Fact]
-        public void Connect_WindowsAuthentication_TestsTheCurrentWindowsIdentity()
+        [Theory]
+        [InlineData("3306")]
+        [InlineData("3308")]
+        public void Connect_WindowsAuthentication_TestsTheCurrentWindowsIdentity(string mysqlport)
         {
-            LogIn("3306", "my'pass");
+            LogIn(mysqlport, "my'pass");
             Assert.Equal(new[] { "Conversion_Rule" }, Click("btnnext", DialogResult.Cancel).Seen);
             Assert.True(login.Visible);
             Assert.Equal(".", connection_check.Window_Server);
@@ -122,6 +126,8 @@ namespace MySqlToMsSql.Tests
             string unknown = Path.GetTempFileName();
             File.WriteAllText(unknown, "WORKGROUP:converter:wrong\n");
             Environment.SetEnvironmentVariable("NTLM_USER_FILE", unknown);
+            // The pool keeps the sessions of the known identity under the same connection string.
+            SqlConnection.ClearAllPools();
             try
             {
                 LogIn("3306", "my'pass");

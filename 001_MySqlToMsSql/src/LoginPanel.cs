@@ -118,9 +118,9 @@ namespace MySqlToMsSql
                 while (reader.Read())
                 {
                     sqlVersion = reader[0].ToString();
-                    // Keeps only the first character of the version string, so "5.7.31" becomes
-                    // "5" and converts to 5 below.
-                    sqlVersion = sqlVersion.Remove(1);
+                    // Keeps the version string up to its first dot, so "5.7.31" becomes "5" and
+                    // "10.11.6-MariaDB" becomes "10", and converts them below.
+                    sqlVersion = sqlVersion.Remove(sqlVersion.IndexOf('.'));
                 }
                 // If the query returns no row, sqlVersion stays empty, Convert.ToInt32 throws
                 // FormatException, and the general catch shows its message.
@@ -200,6 +200,10 @@ namespace MySqlToMsSql
                     MessageBox.Show(ex.Message);
                 }
             }
+            finally
+            {
+                connection.Close();
+            }
         }
         /// <summary>
         /// Same flow as Sql_auth, but SQL Server is tested with the current Windows identity and no
@@ -240,7 +244,7 @@ namespace MySqlToMsSql
                 while (reader.Read())
                 {
                     sqlVersion = reader[0].ToString();
-                    sqlVersion = sqlVersion.Remove(1);
+                    sqlVersion = sqlVersion.Remove(sqlVersion.IndexOf('.'));
                 }
                 checksqlVersion = Convert.ToInt32(sqlVersion);
 
@@ -261,6 +265,7 @@ namespace MySqlToMsSql
                     // Integrated Security makes SQL Server ignore the login and password boxes.
                     SqlConnection con = new SqlConnection("Data Source=" + sqlserver + ";Integrated Security=True");
                     con.Open();
+                    con.Close();
 
                     f2 = new Conversion_Rule();
                     f2.Window_Server(txtmsserver.Text);
@@ -302,6 +307,10 @@ namespace MySqlToMsSql
                         MessageBox.Show(ex.Message);
                     }
                 }
+            finally
+            {
+                connection.Close();
+            }
             }    
 
         private void btnnext_Click(object sender, EventArgs e)
@@ -362,6 +371,7 @@ namespace MySqlToMsSql
                 {
                     ms.ShowDialog();
                 }
+                ms.Dispose();
             }
             catch
             {
@@ -429,6 +439,7 @@ namespace MySqlToMsSql
                         flag = true;
                         ms.ShowDialog();
                     }
+                    ms.Dispose();
                 }
                 catch
                 {
