@@ -3,9 +3,9 @@
 # bash run.sh start  builds and starts the program
 # Both first start, on this machine only, what the login window logs in to, and stop it at the
 # end: MariaDB as the MySQL server (port 3306 says it is 5.7, port 3308 that it is 10.11, port
-# 3307 that it is 4.1, for the old-server path), the MS SQL Server stand-in of stubs/ on port 1433, and an Xvfb display when
-# there is none. The Windows identity is the one in stubs/ntlm-users, through Debian's
-# gss-ntlmssp.
+# 3307 that it is 4.1, for the old-server path), the MS SQL Server stand-in of stubs/ on port
+# 1433, and an Xvfb display when there is none. The Windows identity is the one in
+# stubs/ntlm-users, through Debian's gss-ntlmssp.
 set -e
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
