@@ -49,6 +49,6 @@ for port in 3306 3307 3308 1433; do wait_for_port $port; done
 
 case "$1" in
   test) dotnet test tests/MySqlToMsSql.Tests.csproj "${@:2}" ;;
-  start) dotnet build MySqlToMsSql.csproj && mono bin/Debug/net48/MySqlToMsSql.exe ;;
+  start) dotnet build MySqlToMsSql/MySqlToMsSql.csproj && mono MySqlToMsSql/bin/Debug/net48/MySqlToMsSql.exe ;;
   *) echo "usage: bash run.sh test|start" >&2; exit 2 ;;
 esac
