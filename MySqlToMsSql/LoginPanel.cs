@@ -8,12 +8,12 @@ namespace MySqlToMsSql
 {
     public partial class LoginPanel : Form
     {        
-        private Conversion_Rule f2;
-        int x = 1;// key for window authentication
+        private Conversion_Rule conversion_form;
+        int window_authentication = 1;// key for window authentication
         //integer for sql server authentication
-        int y = 2;
+        int sql_authentication = 2;
         //integer values of mysql server connection
-        int z = 3;
+        int mysql_connection = 3;
 
         public LoginPanel()
         {
@@ -149,20 +149,20 @@ namespace MySqlToMsSql
                     con.Open();
                     con.Close();
 
-                    f2 = new Conversion_Rule();
+                    conversion_form = new Conversion_Rule();
                     // Conversion_Rule gets the raw text box values, not the quote-doubled copies
                     // used in the connection strings.
-                    f2.sqlServer(txtmsserver.Text);
-                    // y is passed here where Window_auth passes x, and z is passed for MySQL in
-                    // both paths.
-                    f2.sqlcheck(y);
-                    f2.sqlusername(txtmsid.Text);
-                    f2.sqlpassword(txtmspass.Text);
+                    conversion_form.sqlServer(txtmsserver.Text);
+                    // sql_authentication is passed here where Window_auth passes
+                    // window_authentication, and mysql_connection is passed for MySQL in both paths.
+                    conversion_form.sqlcheck(sql_authentication);
+                    conversion_form.sqlusername(txtmsid.Text);
+                    conversion_form.sqlpassword(txtmspass.Text);
 
-                    f2.mysqlvaluechecking(z);
-                    f2.mysqlserver(txtmyserver.Text);
-                    f2.mysqluserid(txtmyid.Text);
-                    f2.mysqluserpass(txtmypass.Text);
+                    conversion_form.mysqlvaluechecking(mysql_connection);
+                    conversion_form.mysqlserver(txtmyserver.Text);
+                    conversion_form.mysqluserid(txtmyid.Text);
+                    conversion_form.mysqluserpass(txtmypass.Text);
                     connection_check.mysqlport = Mysql_port.Text.Trim();
                     // The login form is hidden, not closed, so FormClosing and its exit prompt do
                     // not run when the conversion screen opens.
@@ -171,7 +171,7 @@ namespace MySqlToMsSql
                     connection.Close();
                     MemoryManagement.FlushMemory();
                     // ShowDialog blocks here until the conversion screen closes.
-                    f2.ShowDialog();
+                    conversion_form.ShowDialog();
                     this.Show();
                 }
             }
@@ -267,20 +267,20 @@ namespace MySqlToMsSql
                     con.Open();
                     con.Close();
 
-                    f2 = new Conversion_Rule();
-                    f2.Window_Server(txtmsserver.Text);
-                    f2.Window_ServerValues(x);
+                    conversion_form = new Conversion_Rule();
+                    conversion_form.Window_Server(txtmsserver.Text);
+                    conversion_form.Window_ServerValues(window_authentication);
 
-                    f2.mysqlvaluechecking(z);
-                    f2.mysqlserver(txtmyserver.Text);
-                    f2.mysqluserid(txtmyid.Text);
-                    f2.mysqluserpass(txtmypass.Text);
+                    conversion_form.mysqlvaluechecking(mysql_connection);
+                    conversion_form.mysqlserver(txtmyserver.Text);
+                    conversion_form.mysqluserid(txtmyid.Text);
+                    conversion_form.mysqluserpass(txtmypass.Text);
                     connection_check.mysqlport = Mysql_port.Text.Trim();
                     this.Hide();
 
                     connection.Close();
                     MemoryManagement.FlushMemory();
-                    f2.ShowDialog();
+                    conversion_form.ShowDialog();
                     this.Show();
                 }
             }
