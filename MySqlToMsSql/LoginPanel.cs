@@ -130,8 +130,8 @@ namespace MySqlToMsSql
                 // the conversion screen.
                 if (checksqlVersion < 5)
                 {
-                    Mysql_Switch e = new Mysql_Switch();
-                    e.ShowDialog();
+                    Mysql_Switch switch_form = new Mysql_Switch();
+                    switch_form.ShowDialog();
                 }
 
                 else
@@ -192,8 +192,8 @@ namespace MySqlToMsSql
                 // message box.
                 if (ex.Message == "Connector/Net no longer supports server versions prior to 5.0")
                 {
-                    Mysql_Switch ms = new Mysql_Switch();
-                    ms.ShowDialog();
+                    Mysql_Switch switch_form = new Mysql_Switch();
+                    switch_form.ShowDialog();
                 }
                 else
                 {
@@ -251,8 +251,8 @@ namespace MySqlToMsSql
 
                 if (checksqlVersion < 5)
                 {
-                    Mysql_Switch e = new Mysql_Switch();
-                    e.ShowDialog();
+                    Mysql_Switch switch_form = new Mysql_Switch();
+                    switch_form.ShowDialog();
                 }
                 else
                 {
@@ -299,8 +299,8 @@ namespace MySqlToMsSql
                 {
                     if (ex.Message == "Connector/Net no longer supports server versions prior to 5.0")
                     {
-                        Mysql_Switch ms = new Mysql_Switch();
-                        ms.ShowDialog();
+                        Mysql_Switch switch_form = new Mysql_Switch();
+                        switch_form.ShowDialog();
                     }
                     else
                     {
@@ -352,7 +352,7 @@ namespace MySqlToMsSql
             try
             {
                 bool flag = false;
-                Contact_us ms = new Contact_us();
+                Contact_us contact_form = new Contact_us();
                 // Contact_us is shown only if no open form has that name. Otherwise the click does
                 // nothing.
                 if (Application.OpenForms["Contact_us"] != null)
@@ -369,9 +369,9 @@ namespace MySqlToMsSql
                 }
                 else
                 {
-                    ms.ShowDialog();
+                    contact_form.ShowDialog();
                 }
-                ms.Dispose();
+                contact_form.Dispose();
             }
             catch
             {
@@ -390,8 +390,8 @@ namespace MySqlToMsSql
         /// </summary>
         private void LoginPanel_FormClosing_1(object sender, FormClosingEventArgs e)
         {
-            DialogResult r = MessageBox.Show("Do you want to exit from ELTETIX Database Converter - MySQL to MSSQL?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (r == DialogResult.Yes)
+            DialogResult result = MessageBox.Show("Do you want to exit from ELTETIX Database Converter - MySQL to MSSQL?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (result == DialogResult.Yes)
             {
                 Demo_Limitation demo_form = new Demo_Limitation();
                 demo_form.ShowDialog();
@@ -420,7 +420,7 @@ namespace MySqlToMsSql
              try
                 {
                     bool flag = false;
-                    BuyNow ms = new BuyNow();
+                    BuyNow buy_form = new BuyNow();
                     // BuyNow opens only when no form of that name is already open.
                     if (Application.OpenForms["BuyNow"] != null)
                     {
@@ -437,9 +437,9 @@ namespace MySqlToMsSql
                     else
                     {
                         flag = true;
-                        ms.ShowDialog();
+                        buy_form.ShowDialog();
                     }
-                    ms.Dispose();
+                    buy_form.Dispose();
                 }
                 catch
                 {
