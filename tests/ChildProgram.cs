@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace MySqlToMsSql.Tests
 {
     /// <summary>
-    /// Runs an exit job in a process of its own, since the program ends with it: the login window
+    /// Runs an exit path in a process of its own, since the program ends with it: the login window
     /// is left by its Exit button or by closing it, and the exit prompt and Demo_Limitation are
     /// answered. Reaching the end means the program did not end.
     /// </summary>
